@@ -1,0 +1,11 @@
+namespace LinqZenronor.ZENRONOR.Models.DTOdaltedex
+{
+    /// <summary>
+    /// Sale type transfer object.
+    /// </summary>
+    public class TipoVentumDto
+    {
+        public int IdSevende { get; set; }
+        public string? Descripcion { get; set; }
+    }
+}

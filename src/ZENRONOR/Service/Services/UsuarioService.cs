@@ -1,0 +1,23 @@
+using LinqZenronor.ZENRONOR.Models.DTO;
+using LinqZenronor.daltedex;
+
+namespace LinqZenronor.ZENRONOR.Service.Services
+{
+    /// <summary>
+    /// Generic operations here map branches, while FindById reads users.
+    /// </summary>
+    public class UsuarioService : GenericService<SucursaleDto, Sucursale>
+    {
+        private DaltedexContext Context { get; set; }
+        public UsuarioService(DaltedexContext context, bool useUnitOfWork = false) : base(context, useUnitOfWork)
+        {
+            Context = context;
+        }
+        public Usuario FindById(int id)
+        {
+            // Returns null when no user has this id.
+            return Context.Usuarios.Where(e => e.IdUsuario == id).FirstOrDefault();
+        }
+    }
+
+}
