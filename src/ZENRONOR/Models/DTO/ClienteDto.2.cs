@@ -6,7 +6,7 @@ namespace LinqZenronor.ZENRONOR.Models.DTO;
 /// Customer with fiscal address and credit terms; credit amounts are double, so sums can carry
 /// rounding error.
 /// </summary>
-public class ClienteDto
+public partial class ClienteDto
 {
     public int IdCliente { get; set; }
 

@@ -4,14 +4,7 @@ namespace LinqZenronor.ZENRONOR.Models.DTO;
 
 public partial class ClienteDto
 {
-    /// <summary>
-    /// Customer transfer object; IdCliente is the key used by the customer service.
-    /// </summary>
-    public int IdCliente { get; set; }
-
     public int CveEmpresa { get; set; }
-
-    public string Rfc { get; set; } = null!;
 
     public string Cliente { get; set; } = null!;
 
@@ -29,17 +22,9 @@ public partial class ClienteDto
 
     public string Ciudad { get; set; } = null!;
 
-    public string Estado { get; set; } = null!;
-
-    public string Pais { get; set; } = null!;
-
     public string Cp { get; set; } = null!;
 
-    public string Telefono { get; set; } = null!;
-
     public string? TelefonoMovil { get; set; }
-
-    public string? Email { get; set; }
 
     public string? Email2 { get; set; }
 
@@ -78,8 +63,6 @@ public partial class ClienteDto
 
     public decimal? CosPeso { get; set; }
 
-    public string RegimenFiscal { get; set; } = null!;
-
     public string? UsoCfdi { get; set; }
 
     public string? TipoGasto { get; set; }
@@ -89,14 +72,9 @@ public partial class ClienteDto
     /// </summary>
     public int PlazoCredito { get; set; }
 
-    public decimal LimiteCredito { get; set; }
-
     public string? MostradorCentral { get; set; }
 
     public string? Usuario { get; set; }
 
-    /// <summary>
-    /// Navigation type differs from the company transfer object used elsewhere.
-    /// </summary>
-    public virtual t_EmpresaDto CveEmpresaNavigation { get; set; } = null!;
+    public virtual EmpresaDto CveEmpresaNavigation { get; set; } = null!;
 }

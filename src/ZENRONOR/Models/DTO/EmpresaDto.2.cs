@@ -6,7 +6,7 @@ namespace LinqZenronor.ZENRONOR.Models.DTO;
 /// <summary>
 /// Company with fiscal data, point-of-sale switches and its child collections.
 /// </summary>
-public class EmpresaDto
+public partial class EmpresaDto
 {
     public int CveEmpresa { get; set; }
 

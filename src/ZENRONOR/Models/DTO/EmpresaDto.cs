@@ -4,14 +4,7 @@ namespace LinqZenronor.ZENRONOR.Models.DTO;
 
 public partial class EmpresaDto
 {
-    /// <summary>
-    /// Company transfer object; CveEmpresa is the key used by the company service.
-    /// </summary>
-    public int CveEmpresa { get; set; }
-
     public string RazonSocial { get; set; } = null!;
-
-    public string? Notas { get; set; }
 
     public string? Calle { get; set; }
 
@@ -29,15 +22,9 @@ public partial class EmpresaDto
 
     public string? Estado { get; set; }
 
-    public string? Pais { get; set; }
-
-    public string? RegimenFiscal { get; set; }
-
     public string? Digitos { get; set; }
 
     public string? Nombre { get; set; }
-
-    public string? Telefono { get; set; }
 
     /// <summary>
     /// Holds password fields that are copied whenever a company is mapped.
@@ -47,8 +34,6 @@ public partial class EmpresaDto
     public string? Email { get; set; }
 
     public string? TelefonoCelular { get; set; }
-
-    public string? Rfc { get; set; }
 
     public string? Encabezado { get; set; }
 

@@ -5,7 +5,7 @@ namespace LinqZenronor.ZENRONOR.Models.DTO;
 /// <summary>
 /// Stock per product, company, branch and warehouse, counted in whole units.
 /// </summary>
-public class Inventario1Dto
+public partial class Inventario1Dto
 {
     public int IdInventarios { get; set; }
 

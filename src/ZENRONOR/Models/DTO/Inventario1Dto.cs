@@ -7,8 +7,6 @@ public partial class Inventario1Dto
     /// </summary>
     public int IdInventario { get; set; }
 
-    public int CveEmpresa { get; set; }
-
     public int CveAlmacen { get; set; }
 
     public int IdProducto { get; set; }

@@ -7,7 +7,7 @@ namespace LinqZenronor.ZENRONOR.Models.DTO
     /// Stock of one product in one warehouse of a branch of a company, with min/max levels and its
     /// detail rows.
     /// </summary>
-    public class InventarioDto
+    public partial class InventarioDto
     {
         public InventarioDto()
         {

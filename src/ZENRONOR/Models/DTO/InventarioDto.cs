@@ -9,7 +9,5 @@ public partial class InventarioDto
 
     public int IdAlmacenes { get; set; }
 
-    public int IdProducto { get; set; }
-
     public decimal ExStock { get; set; }
 }

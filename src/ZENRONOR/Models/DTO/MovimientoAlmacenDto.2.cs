@@ -7,7 +7,7 @@ namespace LinqZenronor.ZENRONOR.Models.DTO
     /// Warehouse movement header with lines, taxes, an optional transfer record and a
     /// self-reference to a related movement.
     /// </summary>
-    public class MovimientoAlmacenDto
+    public partial class MovimientoAlmacenDto
     {
         public MovimientoAlmacenDto()
         {

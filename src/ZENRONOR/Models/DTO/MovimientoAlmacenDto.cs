@@ -4,11 +4,6 @@ namespace LinqZenronor.ZENRONOR.Models.DTO;
 
 public partial class MovimientoAlmacenDto
 {
-    /// <summary>
-    /// Stock movement header; the company key is optional.
-    /// </summary>
-    public int IdMovimientoAlmacen { get; set; }
-
     public int? CveEmpresa { get; set; }
 
     public int CveAlmacen { get; set; }
@@ -20,8 +15,6 @@ public partial class MovimientoAlmacenDto
     public string Comentarios { get; set; } = null!;
 
     public string MovimientoDescripcion { get; set; } = null!;
-
-    public string CveUsuario { get; set; } = null!;
 
     public DateTime? RequiredDate { get; set; }
 

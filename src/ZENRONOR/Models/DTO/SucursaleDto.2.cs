@@ -7,7 +7,7 @@ namespace LinqZenronor.ZENRONOR.Models.DTO;
 /// Branch record, keyed by IdSucursal and tied to its company through CveEmpresa; its collections
 /// hang off it.
 /// </summary>
-public class SucursaleDto
+public partial class SucursaleDto
 {
     public int IdSucursal { get; set; }
 
