@@ -34,4 +34,24 @@ static class TestDb
         context.Database.EnsureCreated();
         return context;
     }
+
+    /// <summary>Saves a company, one of its branches and a warehouse of both.</summary>
+    public static Almacene Seed(DaltedexContext context)
+    {
+        var empresa = new Empresa { Rfc = "EMP010101AAA", Descripcion = "Empresa uno" };
+        var sucursal = new Sucursale
+        {
+            CveEmpresaNavigation = empresa, Descripcion = "Centro", Calle = "Juarez", NroExterior = "1", NroInterior = "",
+            Colonia = "Centro", Localidad = "Monterrey", Municipio = "Monterrey", Estado = "NL", CodigoPostal = "64000",
+            Pais = "MX", Representante = "Ana", Telefonos = "8100000000", CveUsuarios = "admin"
+        };
+        var almacen = new Almacene
+        {
+            CveEmpresaNavigation = empresa, CveSucursalNavigation = sucursal, CveAlmacen = 1,
+            DescripcionAlm = "General", DireccionAlm = "Juarez 1", Pais = "MX", CveUsuario = "admin"
+        };
+        context.Almacenes.Add(almacen);
+        context.SaveChanges();
+        return almacen;
+    }
 }

@@ -61,9 +61,8 @@ namespace LinqZenronor.ZENRONOR.Repository
 
         public IEnumerable<T> FindAll(int Take, Expression<Func<T, bool>> where = null)
         {
-            // Take runs before Where, so the filter applies only to the first Take rows, and that
-            // branch runs lazily.
-            return (where == null) ? _entity.Take(Take).ToImmutableList() : _entity.Take(Take).Where(where);
+            // The filter runs before Take, and that branch runs lazily.
+            return (where == null) ? _entity.Take(Take).ToImmutableList() : _entity.Where(where).Take(Take);
         }
 
         /// <summary>
@@ -106,8 +105,7 @@ namespace LinqZenronor.ZENRONOR.Repository
         }
         public T FirstOrDefault(Expression<Func<T, bool>> where = null, string include = "")
         {
-            // Runs Include even when the include string is empty.
-            return _entity.Include(include).FirstOrDefault(where);
+            return string.IsNullOrEmpty(include) ? _entity.FirstOrDefault(where) : _entity.Include(include).FirstOrDefault(where);
         }
 
         public void Update(T entity)

@@ -1,12 +1,18 @@
+using LinqZenronor.ZENRONOR.Models.DTO;
+using LinqZenronor.ZENRONOR.Service.Interface;
 using LinqZenronor.daltedex;
 
 namespace LinqZenronor.ZENRONOR.Service.Services
 {
     /// <summary>
-    /// Company lookups that each create their own context instead of taking one from the caller.
+    /// Company service built on the generic service; its lookups each create their own context
+    /// instead of taking one from the caller.
     /// </summary>
-    public class EmpresaService
+    public class EmpresaService : GenericService<EmpresaDto, Empresa>, IEmpresaService
     {
+        public EmpresaService(DaltedexContext context, bool useUnitOfWork = false) : base(context, useUnitOfWork)
+        {
+        }
         public Empresa FindById(int id)
         {
             // Returns null when no company has this key.
@@ -15,6 +21,14 @@ namespace LinqZenronor.ZENRONOR.Service.Services
         public IEnumerable<Empresa> GetEmpresas()
         {
             return new DaltedexContext().Empresas.ToList();
+        }
+        EmpresaDto IEmpresaService.FindById(int id)
+        {
+            return GetMapper().Map<EmpresaDto>(FindById(id));
+        }
+        public void UpdateEmpresa(EmpresaDto empresadto)
+        {
+            Update(empresadto);
         }
     }
 

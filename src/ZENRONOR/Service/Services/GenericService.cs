@@ -123,8 +123,8 @@ namespace LinqZenronor.ZENRONOR.Service.Services
             return Result;
         }
         /// <summary>
-        /// The entity is added, changed by the callback, then marked modified before one save, so
-        /// the callback sees it already tracked.
+        /// The entity is added, then changed by the callback before one save, so the callback sees it
+        /// already tracked and its changes are inserted with it.
         /// </summary>
         public void Add(EntityDto entityDto, Action<Entity, object> update, object metodo)
         {
@@ -138,7 +138,6 @@ namespace LinqZenronor.ZENRONOR.Service.Services
                 }
                 _repository.Add(entity);
                 update(entity, metodo);
-                _repository.Update(entity);
                 _repository.SaveChanges();
             }
             catch (Exception e)

@@ -4,9 +4,9 @@ using LinqZenronor.daltedex;
 namespace LinqZenronor.ZENRONOR.Service.Services
 {
     /// <summary>
-    /// Generic operations here map branches, while FindById reads users.
+    /// User service built on the generic service, with direct context lookups.
     /// </summary>
-    public class UsuarioService : GenericService<SucursaleDto, Sucursale>
+    public class UsuarioService : GenericService<UsuarioDto, Usuario>
     {
         private DaltedexContext Context { get; set; }
         public UsuarioService(DaltedexContext context, bool useUnitOfWork = false) : base(context, useUnitOfWork)
