@@ -87,10 +87,10 @@ public class GenericServiceTests
     {
         using (var seed = TestDb.Daltedex("lz_generic_notracking"))
         {
-            TestDb.Seed(seed);
+            var general = TestDb.Seed(seed);
             seed.Almacenes.Add(new Almacene
             {
-                CveEmpresa = 1, CveSucursal = 1, CveAlmacen = 2, DescripcionAlm = "Bodega", DireccionAlm = "Norte 2", Pais = "MX", CveUsuario = "admin"
+                CveEmpresa = general.CveEmpresa, CveSucursal = general.CveSucursal, CveAlmacen = 2, DescripcionAlm = "Bodega", DireccionAlm = "Norte 2", Pais = "MX", CveUsuario = "admin"
             });
             seed.SaveChanges();
         }
