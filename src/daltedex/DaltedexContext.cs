@@ -30,8 +30,8 @@ namespace LinqZenronor.daltedex
         }
         
         /// <summary>
-        /// Options built outside the class pass through to DbContext. Cad keeps its built-in value
-        /// here, and OnConfiguring still runs on this instance afterwards.
+        /// Options built outside the class pass through to DbContext. When they configure a
+        /// provider, OnConfiguring leaves it in place and Cad is not used.
         /// </summary>
         public DaltedexContext(DbContextOptions<DaltedexContext> options)
             : base(options)
@@ -211,9 +211,10 @@ namespace LinqZenronor.daltedex
         /// </summary>
         protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
         {
-            // Applies the MySQL provider with whatever Cad holds at this moment. Reordering
-            // constructor logic so Cad is assigned later would leave the earlier value in effect.
-            optionsBuilder.UseMySQL(Cad);
+            // Applies the MySQL provider with whatever Cad holds at this moment, unless the
+            // options given already configure one.
+            if (!optionsBuilder.IsConfigured)
+                optionsBuilder.UseMySQL(Cad);
         }
 
         /// <summary>

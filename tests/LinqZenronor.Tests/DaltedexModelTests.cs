@@ -22,6 +22,22 @@ public class DaltedexModelTests
     }
 
     [Fact]
+    public void ContextFromOptionsWorksOnTheDatabaseTheyName()
+    {
+        var options = new DbContextOptionsBuilder<DaltedexContext>().UseMySQL(TestDb.Fresh("lz_model_options")).Options;
+        using (var context = new DaltedexContext(options))
+        {
+            context.Database.EnsureCreated();
+            context.Empresas.Add(new Empresa { Rfc = "EMP020202BBB", Descripcion = "Empresa dos" });
+            context.SaveChanges();
+        }
+        using (var context = new DaltedexContext(options))
+        {
+            Assert.Equal("Empresa dos", context.Empresas.Single().Descripcion);
+        }
+    }
+
+    [Fact]
     public void MovementKeepsItsTransferTaxesAndReferencesThroughTheirKeys()
     {
         using (var context = TestDb.Daltedex("lz_model_movement"))
