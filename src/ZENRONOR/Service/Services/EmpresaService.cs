@@ -6,7 +6,7 @@ namespace LinqZenronor.ZENRONOR.Service.Services
 {
     /// <summary>
     /// Company service built on the generic service; its lookups each create their own context
-    /// instead of taking one from the caller.
+    /// instead of taking one from the caller, and dispose it once the rows are read.
     /// </summary>
     public class EmpresaService : GenericService<EmpresaDto, Empresa>, IEmpresaService
     {
@@ -16,11 +16,13 @@ namespace LinqZenronor.ZENRONOR.Service.Services
         public Empresa FindById(int id)
         {
             // Returns null when no company has this key.
-            return new DaltedexContext().Empresas.Where(e => e.CveEmpresa == id).FirstOrDefault();
+            using var context = new DaltedexContext();
+            return context.Empresas.Where(e => e.CveEmpresa == id).FirstOrDefault();
         }
         public IEnumerable<Empresa> GetEmpresas()
         {
-            return new DaltedexContext().Empresas.ToList();
+            using var context = new DaltedexContext();
+            return context.Empresas.ToList();
         }
         EmpresaDto IEmpresaService.FindById(int id)
         {
