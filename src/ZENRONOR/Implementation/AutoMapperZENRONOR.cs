@@ -1,6 +1,5 @@
 using AutoMapper;
 using LinqZenronor.ZENRONOR.Models.DTO;
-using LinqZenronor.ZENRONOR.Models.DTO0;
 
 namespace LinqZenronor.ZENRONOR.Implementation
 {
@@ -128,9 +127,7 @@ namespace LinqZenronor.ZENRONOR.Implementation
                     cfg.CreateMap<TipoImpuestoDto, daltedex.TipoImpuesto>().ReverseMap();
                     cfg.CreateMap<TipoMovimientoAlmacenDto, daltedex.TipoMovimientoAlmacen>().ReverseMap();
                     cfg.CreateMap<TiposUsuarioDto, daltedex.TiposUsuario>().ReverseMap();
-                    // This transfer object comes from a different namespace than the others;
-                    // moving it would require changing this qualified name.
-                    cfg.CreateMap<Models.DTOdaltedex.TipoVentumDto, daltedex.TipoVentum>().ReverseMap();
+                    cfg.CreateMap<TipoVentumDto, daltedex.TipoVentum>().ReverseMap();
                     cfg.CreateMap<TraspasoDto, daltedex.Traspaso>().ReverseMap();
                     cfg.CreateMap<TraspasoDetalleDto, daltedex.TraspasoDetalle>().ReverseMap();
                     cfg.CreateMap<UsuarioDto, daltedex.Usuario>().ReverseMap();

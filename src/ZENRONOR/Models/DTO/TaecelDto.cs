@@ -1,4 +1,4 @@
-namespace LinqZenronor.ZENRONOR.Models.DTO0
+namespace LinqZenronor.ZENRONOR.Models.DTO
 {
     /// <summary>
     /// Transfer object holding a NIP, a key and the user who recorded them.

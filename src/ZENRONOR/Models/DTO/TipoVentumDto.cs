@@ -1,4 +1,4 @@
-namespace LinqZenronor.ZENRONOR.Models.DTOdaltedex
+namespace LinqZenronor.ZENRONOR.Models.DTO
 {
     /// <summary>
     /// Sale type transfer object.
