@@ -12,15 +12,13 @@ namespace LinqZenronor.ZENRONOR.Implementation
         public static IMappingExpression<TSource, TDestination> IgnoreAllNonExisting<TSource, TDestination>(
           this IMappingExpression<TSource, TDestination> expression)
         {
-            var sourceType = typeof(TSource);
-            var destinationType = typeof(TDestination);
-            var existingMaps = sourceType.GetProperties();
-            var sourceObj = destinationType.GetProperties();
-            foreach (var property in sourceObj)
+            var sourceProperties = typeof(TSource).GetProperties();
+            var destinationProperties = typeof(TDestination).GetProperties();
+            foreach (var property in destinationProperties)
             {
                 // Names are matched by exact, case-sensitive string; a property that differs only
                 // by case is still ignored.
-                if (existingMaps.Any(item => item.Name == property.Name) == false)
+                if (sourceProperties.Any(item => item.Name == property.Name) == false)
                 {
                     expression.ForMember(property.Name, opt => opt.Ignore());
                 }

@@ -52,23 +52,23 @@ namespace LinqZenronor.ZENRONOR.Repository
             return query;
         }
 
-        private IQueryable<T> OrderByDescending(IQueryable<T> queryablequeryable, Expression<Func<T, object>>? order = null)
+        private IQueryable<T> OrderByDescending(IQueryable<T> queryable, Expression<Func<T, object>>? order = null)
         {
-            return (order != null) ? queryablequeryable.OrderBy(order) : queryablequeryable;
+            return (order != null) ? queryable.OrderBy(order) : queryable;
         }
 
-        private IQueryable<T> TakeQueryable(IQueryable<T> queryablequeryable, int? Take)
+        private IQueryable<T> TakeQueryable(IQueryable<T> queryable, int? Take)
         {
-            return (Take != null) ? queryablequeryable.Take(Take.Value) : queryablequeryable;
+            return (Take != null) ? queryable.Take(Take.Value) : queryable;
         }
-        private IQueryable<T> Include(IQueryable<T> queryablequeryable, string[] includes)
+        private IQueryable<T> Include(IQueryable<T> queryable, string[] includes)
         {
             if (includes != null)
             {
                 foreach (string item in includes)
-                    queryablequeryable = queryablequeryable.Include(item);
+                    queryable = queryable.Include(item);
             }
-            return queryablequeryable;
+            return queryable;
         }
 
         private IQueryable<T> GetQuery()
@@ -76,14 +76,14 @@ namespace LinqZenronor.ZENRONOR.Repository
             return _entity.AsNoTracking();
         }
 
-        private IQueryable<T> WhereQuery(IQueryable<T> queryablequeryable, Expression<Func<T, bool>> where = null)
+        private IQueryable<T> WhereQuery(IQueryable<T> queryable, Expression<Func<T, bool>> where = null)
         {
-            return (where != null) ? queryablequeryable.Where(where) : queryablequeryable;
+            return (where != null) ? queryable.Where(where) : queryable;
         }
 
-        private IQueryable<T> OrderByQuery(IQueryable<T> queryablequeryable, Expression<Func<T, object>>? tkeyselector = null)
+        private IQueryable<T> OrderByQuery(IQueryable<T> queryable, Expression<Func<T, object>>? tkeyselector = null)
         {
-            return (tkeyselector != null) ? queryablequeryable.OrderBy(tkeyselector) : queryablequeryable;
+            return (tkeyselector != null) ? queryable.OrderBy(tkeyselector) : queryable;
         }
 
     }

@@ -36,7 +36,7 @@ namespace LinqZenronor.ZENRONOR.Repository
         /// </summary>
         T FirstOrDefault(Expression<Func<T, bool>>? where = null, string include = "");
 
-        IEnumerable<T> FindAll(int Take, Expression<Func<T, bool>>? where, Expression<Func<T, object>> tkeyselector = null!, string? incluse = null);
+        IEnumerable<T> FindAll(int Take, Expression<Func<T, bool>>? where, Expression<Func<T, object>> tkeyselector = null!, string? include = null);
 
         IEnumerable<T> FindAll(Expression<Func<T, bool>>? where = null, string include = null);
 

@@ -10,7 +10,7 @@ namespace LinqZenronor.ZENRONOR.Service.Interface;
 /// </summary>
 public interface IReadNotTrackingService<EntityDto, Entity> where Entity : class
 {
-    EntityDto FirstOrDefaultAsNoTracking(Expression<Func<Entity, bool>>? where = null, string[]? inclues = null);
+    EntityDto FirstOrDefaultAsNoTracking(Expression<Func<Entity, bool>>? where = null, string[]? includes = null);
 
     IEnumerable<EntityDto> FindAllAsNoTracking(int? Take = null, Expression<Func<Entity, bool>>? where = null, Expression<Func<Entity, object>>? tkeyselector = null, string[]? include = null);
 }

@@ -8,20 +8,20 @@ namespace LinqZenronor.ZENRONOR.Service.Services
     /// </summary>
     public class AlmacenesService : GenericService<AlmaceneDto, Almacene>
     {
-        private DaltedexContext context { get; set; }
-        public AlmacenesService(DaltedexContext _context, bool useUnitOfWork = false) : base(_context, useUnitOfWork)
+        private DaltedexContext Context { get; set; }
+        public AlmacenesService(DaltedexContext context, bool useUnitOfWork = false) : base(context, useUnitOfWork)
         {
-            context = _context;
+            Context = context;
         }
         public IEnumerable<Almacene> GetAlmacenes()
         {
             // Loads every warehouse row into memory with change tracking.
-            return context.Almacenes.ToList();
+            return Context.Almacenes.ToList();
         }
         public Almacene FindById(int id)
         {
             // Returns null when no warehouse has this id.
-            return context.Almacenes.Where(e => e.IdAlmacenes == id).FirstOrDefault();
+            return Context.Almacenes.Where(e => e.IdAlmacenes == id).FirstOrDefault();
         }
     }
 }

@@ -9,10 +9,10 @@ namespace LinqZenronor.ZENRONOR.Service.Services
     /// </summary>
     public class CatalogosServices : GenericService<CajaDto, Caja>
     {
-        private DaltedexContext context { get; set; }
-        public CatalogosServices(DaltedexContext _context, bool useUnitOfWork = false) : base(_context, useUnitOfWork)
+        private DaltedexContext Context { get; set; }
+        public CatalogosServices(DaltedexContext context, bool useUnitOfWork = false) : base(context, useUnitOfWork)
         {
-            context = _context;
+            Context = context;
         }
         /// <summary>
         /// Builds the thirty station codes "00" to "29"; entries under ten are padded to two digits
@@ -40,7 +40,7 @@ namespace LinqZenronor.ZENRONOR.Service.Services
         public List<TiposUsuario> GetTipoUsuario()
         {
             // Loads all user types into memory.
-            return context.TiposUsuarios.ToList();
+            return Context.TiposUsuarios.ToList();
         }
     }
 

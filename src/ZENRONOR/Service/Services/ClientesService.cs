@@ -8,20 +8,20 @@ namespace LinqZenronor.ZENRONOR.Service.Services
     /// </summary>
     public class ClientesService : GenericService<ClienteDto, Cliente>
     {
-        private DaltedexContext context { get; set; }
-        public ClientesService(DaltedexContext _context, bool useUnitOfWork = false) : base(_context, useUnitOfWork)
+        private DaltedexContext Context { get; set; }
+        public ClientesService(DaltedexContext context, bool useUnitOfWork = false) : base(context, useUnitOfWork)
         {
-            context = _context;
+            Context = context;
         }
         public IEnumerable<Cliente> GetClientes()
         {
             // Loads every customer row into memory with change tracking.
-            return context.Clientes.ToList();
+            return Context.Clientes.ToList();
         }
         public Cliente FindById(int id)
         {
             // Returns null when no customer has this id.
-            return context.Clientes.Where(e => e.IdCliente == id).FirstOrDefault();
+            return Context.Clientes.Where(e => e.IdCliente == id).FirstOrDefault();
         }
     }
 
