@@ -131,8 +131,7 @@ namespace LinqZenronor.ZENRONOR.Repository
         public List<string> GetKeys<TEntityType>()
         {
             // Key property names come back in model order, which is the order Find expects.
-            var keys = _dbContext.Model.FindEntityType(typeof(TEntityType)).FindPrimaryKey().Properties.Select(x => x.Name).ToList();
-            return keys;
+            return _dbContext.Model.FindEntityType(typeof(TEntityType)).FindPrimaryKey().Properties.Select(x => x.Name).ToList();
         }
 
         public T GetById(object[] keyvalues)

@@ -76,9 +76,7 @@ namespace LinqZenronor.ZENRONOR.Service.Services
                 }
                 // Only stages the insert; the caller must call SaveChanges for the new row to be
                 // written.
-                var response =  _repository.Add(entity, true);
-
-                return response;
+                return _repository.Add(entity, true);
             }
             catch (Exception e)
             {
@@ -105,22 +103,19 @@ namespace LinqZenronor.ZENRONOR.Service.Services
 
         public virtual IEnumerable<EntityDto> FindAll(int Take, Expression<Func<Entity, bool>> where, Expression<Func<Entity, object>> tkeyselector)
         {
-            var data = _repository.FindAll(Take, where, tkeyselector, (string)null);
-            var Result = GetMapper().Map<List<EntityDto>>(data);
-            return Result;
+            var data = _repository.FindAll(Take, where, tkeyselector, null);
+            return GetMapper().Map<List<EntityDto>>(data);
         }
         public virtual IEnumerable<EntityDto> FindAll(int Take, Expression<Func<Entity, bool>> where, Expression<Func<Entity, object>> tkeyselector, string include)
         {
             var data = _repository.FindAll(Take, where, tkeyselector, include);
-            var Result = GetMapper().Map<List<EntityDto>>(data);
-            return Result;
+            return GetMapper().Map<List<EntityDto>>(data);
         }
 
         public IEnumerable<EntityDto> FindAll(Expression<Func<Entity, bool>> where = null, string include = null)
         {
             var data = _repository.FindAll(where, include);
-            var Result = GetMapper().Map<List<EntityDto>>(data);
-            return Result;
+            return GetMapper().Map<List<EntityDto>>(data);
         }
         /// <summary>
         /// The entity is added, then changed by the callback before one save, so the callback sees it
@@ -152,8 +147,7 @@ namespace LinqZenronor.ZENRONOR.Service.Services
                 return;
             try
             {
-                var entity = default(Entity);
-                entity = GetEntityByDto(entityDto);
+                var entity = GetEntityByDto(entityDto);
                 // Nothing is deleted when no row matches the key values.
                 if (entity != null)
                 {
@@ -181,15 +175,13 @@ namespace LinqZenronor.ZENRONOR.Service.Services
         public virtual IEnumerable<EntityDto> FindAll(int Take, Expression<Func<Entity, bool>> where = null)
         {
             var data = _repository.FindAll(Take, where);
-            var Result = GetMapper().Map<List<EntityDto>>(data);
-            return Result;
+            return GetMapper().Map<List<EntityDto>>(data);
         }
 
         public virtual EntityDto FirstOrDefault(Expression<Func<Entity, bool>> where)
         {
             var data = _repository.FirstOrDefault(where);
-            var result = GetMapper().Map<EntityDto>(data);
-            return result;
+            return GetMapper().Map<EntityDto>(data);
         }
         /// <summary>
         /// An empty include string is passed straight to the repository.
@@ -197,8 +189,7 @@ namespace LinqZenronor.ZENRONOR.Service.Services
         public virtual EntityDto FirstOrDefault(Expression<Func<Entity, bool>> where, string include = "")
         {
             var data = _repository.FirstOrDefault(where, include);
-            var result = GetMapper().Map<EntityDto>(data);
-            return result;
+            return GetMapper().Map<EntityDto>(data);
         }
 
         public int SaveChanges()
@@ -271,8 +262,7 @@ namespace LinqZenronor.ZENRONOR.Service.Services
         /// </summary>
         public EntityDto FirstOrDefaultAsNoTracking(Expression<Func<Entity, bool>> where = null, string[] includes = null)
         {
-            var result =  _repositoryNotTracking.FirstOrDefaultAsNoTracking(where, includes);
-            return GetMapper().Map<EntityDto>(result);
+            return GetMapper().Map<EntityDto>(_repositoryNotTracking.FirstOrDefaultAsNoTracking(where, includes));
         }
 
         /// <summary>
@@ -281,8 +271,7 @@ namespace LinqZenronor.ZENRONOR.Service.Services
         public virtual IEnumerable<EntityDto> FindAllAsNoTracking(int? Take = default(int?), Expression<Func<Entity, bool>> where = null, Expression<Func<Entity, object>> tkeyselector = null, string[] include = null)
         {
             var data = _repositoryNotTracking.FindAll(Take, where, tkeyselector, include);
-            var Result = GetMapper().Map<List<EntityDto>>(data);
-            return Result;
+            return GetMapper().Map<List<EntityDto>>(data);
         }
     }
 
